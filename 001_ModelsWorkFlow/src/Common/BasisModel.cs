@@ -1,0 +1,9 @@
+namespace Models.Common
+{
+    /// <summary>
+    /// Navigation target of TimeSheetRequestDetailModel.BasisNavigation.
+    /// </summary>
+    public class BasisModel
+    {
+    }
+}
