@@ -28,7 +28,7 @@ namespace Models.WorkFlow
         /// </summary>
         [Display(ResourceType = typeof(WFCommonRes), Name = "PercentageLabel")]
         [Required(ErrorMessageResourceType = typeof(WFCommonRes), ErrorMessageResourceName = "PercentageRequired")]
-        [Range(1,100, ErrorMessageResourceType = typeof(WFCommonRes), ErrorMessageResourceName = "PercentageRequired")]
+        [Range(1.0, 100.0, ErrorMessageResourceType = typeof(WFCommonRes), ErrorMessageResourceName = "PercentageRequired")]
         public double Percentage { get; set; }
 
         /// <summary>
