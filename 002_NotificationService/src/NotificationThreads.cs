@@ -382,10 +382,9 @@ namespace NotificationService
 
                 }
 
-                // The loop wakes once a day, with TimeSpan(1, 0, 0, 0) being one day. The work
-                // only runs if the loop wakes during the configured hour. If the service starts at
-                // 09:30 and the hour is 17, the hour never matches until the start time shifts.
-                await Task.Delay(new TimeSpan(1, 0, 0, 0));
+                // The loop wakes every hour, with TimeSpan(1, 0, 0) being one hour, so one pass a
+                // day falls in the configured hour and does the work.
+                await Task.Delay(new TimeSpan(1, 0, 0));
             }
 
         }
