@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using NotificationServiceBLL;
 using NotificationServiceModels;
@@ -101,7 +102,7 @@ public class NotificationTests
     }
 
     [Fact]
-    public void Vacation_balance_is_mailed_to_active_employees_with_a_balance()
+    public void Vacation_balance_is_mailed_to_active_employees_with_a_balance_and_the_logo_attached()
     {
         const string db = "ns_vacation";
         var repository = Repository(db);
@@ -109,10 +110,14 @@ public class NotificationTests
         Hr.Employee(db, 2, "tarek");
         Hr.Sql(db, "UPDATE Employees SET Active = 0 WHERE EmployeeCode = 2");
         Hr.Sql(db, "INSERT INTO VacationBalances VALUES (1, 21.5), (2, 9)");
+        repository.ImagePath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ns-images")).FullName;
+        File.WriteAllBytes(Path.Combine(repository.ImagePath, "logo.png"), new byte[] { 137, 80, 78, 71 });
 
         repository.VacationBalance(Today);
 
-        Assert.Contains("(Vacation balance 21.5)", Assert.Single(Hr.Mails("maha")));
+        var mail = Assert.Single(Hr.Mails("maha"));
+        Assert.Contains("(Vacation balance 21.5)", mail);
+        Assert.Contains("name=logo.png", mail);
         Assert.Empty(Hr.Mails("tarek"));
     }
 
