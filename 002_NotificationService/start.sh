@@ -13,4 +13,9 @@ PY
 )
 bash "$here/services.sh" $databases
 MONO_IOMAP=all mono-service -d:"$bin" -l:"$bin/NotificationService.lock" "$bin/NotificationService.exe"
+# mono-service writes its pid to the lock file once the service runs.
+for _ in $(seq 50); do
+  [ -s "$bin/NotificationService.lock" ] && break
+  sleep 0.2
+done
 echo "Started. Stop it with: kill \$(cat $bin/NotificationService.lock)"
