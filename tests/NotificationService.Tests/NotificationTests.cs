@@ -29,16 +29,19 @@ public class NotificationTests
         Hr.Sql(db, attendance, 2, Today, null, Today.AddHours(16), 30);
         Hr.Sql(db, attendance, 3, Today, Today.AddHours(7.75), null, 0);
 
-        var firstOfMonth = Today.AddDays(1 - Today.Day);
-        repository.ComeLate(firstOfMonth);
-        repository.LeaveEarly(firstOfMonth);
-        repository.MissingSignIn(firstOfMonth);
-        repository.MissingSignOut(firstOfMonth);
-        repository.PermmissionExceed(firstOfMonth);
+        // The service's default start date is now.
+        var now = DateTime.Now;
+        repository.ComeLate(now);
+        repository.LeaveEarly(now);
+        repository.MissingSignIn(now);
+        repository.MissingSignOut(now);
+        repository.PermmissionExceed(now);
 
         Assert.Equal(new[] { "Come Late notification", "Leave Early notification", "Permission Exceed notification" }, Hr.Subjects("omar"));
         Assert.Contains(Hr.Mails("omar"), mail => mail.Contains("(Sign-in 08:15:00, start time 08:00:00)"));
         Assert.Contains(Hr.Mails("omar"), mail => mail.Contains("(70 permission minutes this month, 60 allowed)"));
+        var lastOfMonth = Today.AddDays(1 - Today.Day).AddMonths(1).AddDays(-1);
+        Assert.Contains(Hr.Mails("omar"), mail => mail.Contains("Permission Exceed notification for " + lastOfMonth.ToString("yyyy-MM-dd")));
         Assert.Equal(new[] { "Missing Sign In notification" }, Hr.Subjects("huda"));
         Assert.Equal(new[] { "Missing Sign Out notification" }, Hr.Subjects("sami"));
     }

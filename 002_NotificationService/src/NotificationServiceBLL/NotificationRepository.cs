@@ -71,7 +71,7 @@ namespace NotificationServiceBLL
         public void PermmissionExceed(DateTime startDateTime)
         {
             var firstOfMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            Notify(Service.PermissionExceed, startDateTime, row => firstOfMonth,
+            Notify(Service.PermissionExceed, startDateTime, row => firstOfMonth.AddMonths(1).AddDays(-1),
                 row => string.Format("{0} permission minutes this month, {1} allowed", row["Total"], row["MonthlyPermissionMinutes"]),
                 "SELECT e.EmployeeCode, e.Name, e.EMail, SUM(a.PermissionMinutes) AS Total, r.MonthlyPermissionMinutes"
                 + AttendanceOfEmployees + WithTimeRule + " WHERE a.AttendanceDate >= @p0 AND a.AttendanceDate < @p1"
