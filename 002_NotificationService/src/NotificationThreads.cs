@@ -82,6 +82,8 @@ namespace NotificationService
         }
 
         private readonly object _lockObject = new object();
+        // The loops write the day's Error and Info files outside _lockObject, so the two writers take this lock.
+        private static readonly object _fileLock = new object();
 
         /// <summary>
         /// Each loop below runs as its own thread-pool task. The Task kept in a field finishes as
@@ -1199,6 +1201,8 @@ namespace NotificationService
         /// </summary>
         private static void CreateErrorFileAndWritErro(Exception ex, string asyncError)
         {
+        lock (_fileLock)
+        {
 
 
             StreamWriter sw;
@@ -1230,6 +1234,7 @@ namespace NotificationService
                 }
             }
         }
+        }
 
         /// <summary>
         /// Appends asyncPlay followed by the current time plus transferInterval, in the unit
@@ -1237,6 +1242,8 @@ namespace NotificationService
         /// midnight, so a day interval at 14:20 on the 5th is logged as 00:00 on the 6th.
         /// </summary>
         private static void CreateInfoFileAndWritePlay(int intervalType, string asyncPlay, int transferInterval)
+        {
+        lock (_fileLock)
         {
            const string fileName = "\\Info\\Info";
 
@@ -1301,6 +1308,7 @@ namespace NotificationService
                 sw.Close();
 
             }
+        }
         }
 
 		/// <summary> 

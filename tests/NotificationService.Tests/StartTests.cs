@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using NotificationService;
@@ -33,5 +34,25 @@ public class StartTests
             Thread.Sleep(100);
         Assert.Equal(new[] { "Birthday notification" }, Hr.Subjects("yusuf"));
         Assert.Equal(new[] { "New Hire notification" }, Hr.Subjects("hala"));
+    }
+
+    [Fact]
+    public void A_database_that_cannot_be_reached_is_written_to_the_day_s_error_file_by_each_loop()
+    {
+        Hr.NewDatabase("ns_start1");
+        Hr.Sql(null, "DROP DATABASE IF EXISTS ns_start2");
+        var errorFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Error", "Error" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+        File.Delete(errorFile);
+        Func<int> failedLoops = () => File.Exists(errorFile)
+            ? File.ReadAllText(errorFile).Split(new[] { " In Process" }, StringSplitOptions.None).Skip(1).Select(entry => entry.Split(' ')[0]).Distinct().Count()
+            : 0;
+
+        new StartedService().Start();
+
+        // All 25 loops start at once, and each pass fails at ns_start2.
+        for (int i = 0; i < 300 && failedLoops() < 25; i++)
+            Thread.Sleep(100);
+        Assert.Equal(25, failedLoops());
+        Assert.Contains("ns_start2", File.ReadAllText(errorFile));
     }
 }
