@@ -354,9 +354,11 @@ namespace NotificationService
                             SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             // This check depends on the hour of the current database, so each
-                            // database can have its own sign-out hour.
+                            // database can have its own sign-out hour. The info line is written
+                            // once for each matching database, before the active check.
                             if (DateTime.Now.Hour == StartMissingSignOutHour)
                             {
+                                CreateInfoFileAndWritePlay(3, "Next play for ProcessMissingSignOut on Date:  ", 1);
                                 if (_commonRepository.IsActive((int)Service.MissingSignOut))
                                 {
                                     _notificationRepository.MissingSignOut(StartDateTime);
@@ -365,14 +367,6 @@ namespace NotificationService
                             }
                         }
 
-                    }
-
-
-                    // StartMissingSignOutHour is read here outside the lock, so it uses the
-                    // repository of whichever database was set last.
-                    if (DateTime.Now.Hour == StartMissingSignOutHour)
-                    {
-                        CreateInfoFileAndWritePlay(3, "Next play for ProcessMissingSignOut on Date:  ", 1);
                     }
 
                 }
