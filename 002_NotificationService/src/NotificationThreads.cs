@@ -2,6 +2,7 @@ using NotificationServiceBLL;
 using System;
 using System.Configuration;
 using System.ServiceProcess;
+using System.Threading;
 using System.Threading.Tasks;
 using NotificationServiceModels;
 using System.IO;
@@ -125,10 +126,13 @@ namespace NotificationService
 
         /// <summary>
         /// Each task field is handed to DisposeTask, which handles null and tasks that cannot be
-        /// disposed.
+        /// disposed. The loops do their work under _lockObject, so OnStop first takes it: it waits
+        /// for the pass in progress and keeps the lock, so no loop starts another pass before the
+        /// process ends.
         /// </summary>
         protected override void OnStop()
         {
+            Monitor.Enter(_lockObject);
             DisposeTask(ref _processComeLateTask);
             DisposeTask(ref _processLeaveEarlyTask);
             DisposeTask(ref _processMissingSighnInTask);
