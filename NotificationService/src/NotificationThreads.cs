@@ -22,8 +22,8 @@ namespace NotificationService
 
         private Task _processComeLateTask;
         private Task _processLeaveEarlyTask;
-        private Task _processMissingSighnInTask;
-        private Task _processMissingSighnOutTask;
+        private Task _processMissingSignInTask;
+        private Task _processMissingSignOutTask;
         private Task _processPermissionExceedTask;
         private Task _processBirthDayTask;
         private Task _processResignationsTask;
@@ -31,7 +31,7 @@ namespace NotificationService
         private Task _processExpiredProbationTask;
         private Task _processVacationBalanceTask;
         private Task _processDepartmentalChangeTask;
-        private Task _processContracrRenewalTask;
+        private Task _processContractRenewalTask;
 
         private Task _processIdPersonalTask;
         private Task _processMilitaryTask;
@@ -54,7 +54,7 @@ namespace NotificationService
         /// Builds the connection string for one database on the configured server. It replaces both
         /// repository fields, so it must only be called while _lockObject is held.
         /// </summary>
-        private void SetConcetionString(string databaseName)
+        private void SetConnectionString(string databaseName)
         {
 
             // Server name comes from "ServerName" in appSettings, and the catalog comes from the
@@ -96,16 +96,16 @@ namespace NotificationService
 
             _processComeLateTask = _taskFactory.StartNew(ProcessComeLate);
             _processLeaveEarlyTask = _taskFactory.StartNew(ProcessLeaveEarly);
-            _processMissingSighnInTask = _taskFactory.StartNew(ProcessMissingSignIn);
-            _processMissingSighnOutTask = _taskFactory.StartNew(ProcessMissingSignOut);
-            _processPermissionExceedTask = _taskFactory.StartNew(ProcessPermmissionExceed);
+            _processMissingSignInTask = _taskFactory.StartNew(ProcessMissingSignIn);
+            _processMissingSignOutTask = _taskFactory.StartNew(ProcessMissingSignOut);
+            _processPermissionExceedTask = _taskFactory.StartNew(ProcessPermissionExceed);
             _processBirthDayTask = _taskFactory.StartNew(ProcessBirthDay);
             _processResignationsTask = _taskFactory.StartNew(ProcessResignations);
             _processNewHireTask = _taskFactory.StartNew(ProcessNewHire);
             _processExpiredProbationTask = _taskFactory.StartNew(ProcessExpiredProbation);
             _processVacationBalanceTask = _taskFactory.StartNew(ProcessVacationBalance);
             _processDepartmentalChangeTask = _taskFactory.StartNew(ProcessDepartmentalChange);
-            _processContracrRenewalTask = _taskFactory.StartNew(ProcessContractRenewal);
+            _processContractRenewalTask = _taskFactory.StartNew(ProcessContractRenewal);
             _processIdPersonalTask = _taskFactory.StartNew(ProcessIdPersonal);
             _processMilitaryTask = _taskFactory.StartNew(ProcessMilitary);
             _processHealthCardTask = _taskFactory.StartNew(ProcessHealthCard);
@@ -135,8 +135,8 @@ namespace NotificationService
             Monitor.Enter(_lockObject);
             DisposeTask(ref _processComeLateTask);
             DisposeTask(ref _processLeaveEarlyTask);
-            DisposeTask(ref _processMissingSighnInTask);
-            DisposeTask(ref _processMissingSighnOutTask);
+            DisposeTask(ref _processMissingSignInTask);
+            DisposeTask(ref _processMissingSignOutTask);
             DisposeTask(ref _processPermissionExceedTask);
             DisposeTask(ref _processBirthDayTask);
             DisposeTask(ref _processResignationsTask);
@@ -144,7 +144,7 @@ namespace NotificationService
             DisposeTask(ref _processExpiredProbationTask);
             DisposeTask(ref _processVacationBalanceTask);
             DisposeTask(ref _processDepartmentalChangeTask);
-            DisposeTask(ref _processContracrRenewalTask);
+            DisposeTask(ref _processContractRenewalTask);
             DisposeTask(ref _processIdPersonalTask);
             DisposeTask(ref _processMilitaryTask);
             DisposeTask(ref _processHealthCardTask);
@@ -178,11 +178,11 @@ namespace NotificationService
         /// The day of the month on which the vacation balance runs, read from the current
         /// database's settings. A value of 0 or above 31 never equals DateTime.Now.Day.
         /// </summary>
-        public int StartVacationBalnceDay
+        public int StartVacationBalanceDay
         {
             get
             {
-                 var duration = _commonRepository.StratVacationBalance();
+                 var duration = _commonRepository.StartVacationBalance();
                 return duration;
             }
         }
@@ -221,7 +221,7 @@ namespace NotificationService
             {
                 try
                 {
-                    // All loops share one pair of repository fields, and SetConcetionString
+                    // All loops share one pair of repository fields, and SetConnectionString
                     // replaces them for each database. Holding this one lock for the whole pass
                     // over the databases stops another loop from moving the repositories to a
                     // different database in the middle of a run.
@@ -237,8 +237,8 @@ namespace NotificationService
                             // with DatabaseNo = 2 the keys "1", "imagePath1", "2" and "imagePath2"
                             // are read.
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
-                            // ImagePath must be set after SetConcetionString, because that call
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            // ImagePath must be set after SetConnectionString, because that call
                             // replaces _notificationRepository with a new instance.
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             // The active flag is read from each database in turn, so a check can
@@ -261,7 +261,7 @@ namespace NotificationService
 
                     // Any failure on one database ends the whole pass, and the remaining databases
                     // wait for the next run. The loop itself carries on after the delay.
-                    CreateErrorFileAndWritErro(ex, " In ProcessComeLate on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessComeLate on Time:  ");
 
                 }
 
@@ -283,7 +283,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.LeaveEarly))
                             {
@@ -297,7 +297,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessLeaveEarly on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessLeaveEarly on Time:  ");
 
                 }
 
@@ -319,7 +319,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.MissingSignIn))
                             {
@@ -337,7 +337,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessMissingSighnIn on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessMissingSighnIn on Time:  ");
                 }
                 await Task.Delay(new TimeSpan(0, 1, 0));
             }
@@ -355,7 +355,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             // This check depends on the hour of the current database, so each
                             // database can have its own sign-out hour. The info line is written
@@ -377,7 +377,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessMissingSignOut on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessMissingSignOut on Time:  ");
 
 
                 }
@@ -389,7 +389,7 @@ namespace NotificationService
 
         }
 
-        private async void ProcessPermmissionExceed()
+        private async void ProcessPermissionExceed()
         {
             while (true)
             {
@@ -400,11 +400,11 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.PermissionExceed))
                             {
-                                _notificationRepository.PermmissionExceed(StartDateTime);
+                                _notificationRepository.PermissionExceed(StartDateTime);
                             }
                         }
                     }
@@ -414,7 +414,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessPermmissionExceed on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessPermmissionExceed on Time:  ");
 
 
                 }
@@ -437,13 +437,13 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                              
                             // The day must match and the service must be active before the balance
                             // runs. The info line is written once for each matching database,
                             // before the active check.
-                            if (DateTime.Now.Day == StartVacationBalnceDay)
+                            if (DateTime.Now.Day == StartVacationBalanceDay)
                             {
                                 CreateInfoFileAndWritePlay(3, "Next play for ProcessVacationBalance on Date:  ", 1);
                                 if (_commonRepository.IsActive((int)Service.VacationBalance))
@@ -463,7 +463,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessVacationBalance on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessVacationBalance on Time:  ");
 
 
                 }
@@ -487,7 +487,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
 
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.AnniversaryEmployeeJoinFacility))
@@ -506,7 +506,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessAnniversaryEmployeeJoinFacility on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessAnniversaryEmployeeJoinFacility on Time:  ");
 
 
                 }
@@ -528,7 +528,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.Birthday))
                             {
@@ -544,7 +544,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessBirthDay on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessBirthDay on Time:  ");
 
 
                 }
@@ -565,7 +565,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.NewHire))
                             {
@@ -581,7 +581,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessNewHire on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessNewHire on Time:  ");
 
 
                 }
@@ -603,7 +603,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.ExpiredProbation))
                             {
@@ -618,7 +618,7 @@ namespace NotificationService
                 }
                 catch (Exception ex)
                 {
-                    CreateErrorFileAndWritErro(ex, " In ProcessExpiredProbation on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessExpiredProbation on Time:  ");
 
 
                 }
@@ -638,7 +638,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.ContractRenewal))
                             {
@@ -654,7 +654,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessContractRenewal on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessContractRenewal on Time:  ");
 
 
                 }
@@ -674,7 +674,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.Resignations))
                             {
@@ -690,7 +690,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessResignations on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessResignations on Time:  ");
 
 
                 }
@@ -710,7 +710,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.DepartmentalChange))
                             {
@@ -726,7 +726,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessDepartmentalChange on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessDepartmentalChange on Time:  ");
 
 
                 }
@@ -747,7 +747,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.IdPersonal))
                             {
@@ -763,7 +763,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessIdPersonal on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessIdPersonal on Time:  ");
 
 
                 }
@@ -783,7 +783,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.Military))
                             {
@@ -799,7 +799,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessMilitary on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessMilitary on Time:  ");
 
 
                 }
@@ -819,7 +819,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.HealthCard))
                             {
@@ -835,7 +835,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessHealthCard on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessHealthCard on Time:  ");
 
 
                 }
@@ -855,7 +855,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.DrivingLicense))
                             {
@@ -871,7 +871,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessDrivingLicense on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessDrivingLicense on Time:  ");
 
 
                 }
@@ -892,7 +892,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.MedicalInsurance))
                             {
@@ -906,7 +906,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessMedicalInsurance on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessMedicalInsurance on Time:  ");
 
 
                 }
@@ -926,7 +926,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.RescueCertificate))
                             {
@@ -942,7 +942,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessRescueCertificate on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessRescueCertificate on Time:  ");
 
 
                 }
@@ -962,7 +962,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.SkillTestCertificate))
                             {
@@ -978,7 +978,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessSkillTestCertificate on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessSkillTestCertificate on Time:  ");
 
 
                 }
@@ -998,7 +998,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.MarineCertificate))
                             {
@@ -1014,7 +1014,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessMarineCertificate on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessMarineCertificate on Time:  ");
 
 
                 }
@@ -1034,7 +1034,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.EmployeeCriminalInvestigation))
                             {
@@ -1050,7 +1050,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessEmployeeCriminalInvestigation on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessEmployeeCriminalInvestigation on Time:  ");
 
 
                 }
@@ -1070,7 +1070,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.WorkPermission))
                             {
@@ -1086,7 +1086,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessWorkPermission on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessWorkPermission on Time:  ");
 
 
                 }
@@ -1107,7 +1107,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.Residence))
                             {
@@ -1123,7 +1123,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessResidence on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessResidence on Time:  ");
 
 
                 }
@@ -1143,7 +1143,7 @@ namespace NotificationService
                         for (int i = 1; i <= DatabaseNo; i++)
                         {
                             string keyDatabase = Convert.ToString(i);
-                            SetConcetionString(ConfigurationManager.AppSettings[keyDatabase]);
+                            SetConnectionString(ConfigurationManager.AppSettings[keyDatabase]);
                             _notificationRepository.ImagePath = ConfigurationManager.AppSettings["imagePath" + keyDatabase];
                             if (_commonRepository.IsActive((int)Service.Retirement))
                             {
@@ -1159,7 +1159,7 @@ namespace NotificationService
                 catch (Exception ex)
                 {
 
-                    CreateErrorFileAndWritErro(ex, " In ProcessRetirement on Time:  ");
+                    CreateErrorFileAndWriteError(ex, " In ProcessRetirement on Time:  ");
 
 
                 }
@@ -1197,7 +1197,7 @@ namespace NotificationService
         /// Error plus the yyyy-MM-dd date, so there is one file per day. The Error folder under the
         /// base directory must already exist, because File.CreateText does not create folders.
         /// </summary>
-        private static void CreateErrorFileAndWritErro(Exception ex, string asyncError)
+        private static void CreateErrorFileAndWriteError(Exception ex, string asyncError)
         {
         lock (_fileLock)
         {
@@ -1246,13 +1246,13 @@ namespace NotificationService
            const string fileName = "\\Info\\Info";
 
             StreamWriter sw;
-            string fileNameWithData = fileName + (DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+            string fileNameWithDate = fileName + (DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
 
             // The Info folder under the base directory must already exist. An intervalType that
             // matches no Duration case still creates or opens the file but writes nothing to it.
-            if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + fileNameWithData))
+            if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate))
             {
-                sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileNameWithData);
+                sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate);
                 switch (intervalType)
                 {
                     case (int)Duration.Second:
@@ -1283,7 +1283,7 @@ namespace NotificationService
 
                 // The true argument opens the existing file for appending instead of overwriting
                 // it.
-                sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileNameWithData, true);
+                sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate, true);
                 switch (intervalType)
                 {
                     case (int)Duration.Second:

@@ -35,7 +35,7 @@ public class NotificationTests
         repository.LeaveEarly(now);
         repository.MissingSignIn(now);
         repository.MissingSignOut(now);
-        repository.PermmissionExceed(now);
+        repository.PermissionExceed(now);
 
         Assert.Equal(new[] { "Come Late notification", "Leave Early notification", "Permission Exceed notification" }, Hr.Subjects("omar"));
         Assert.Contains(Hr.Mails("omar"), mail => mail.Contains("(Sign-in 08:15:00, start time 08:00:00)"));
@@ -156,6 +156,6 @@ public class NotificationTests
         Assert.False(common.IsActive((int)Service.Birthday));
         Assert.False(common.IsActive(99));
         Assert.Equal(9, common.GetDuration());
-        Assert.Equal(25, common.StratVacationBalance());
+        Assert.Equal(25, common.StartVacationBalance());
     }
 }

@@ -35,7 +35,7 @@ namespace NotificationServiceBLL
         /// <summary>
         /// The day of the month on which vacation balances are mailed.
         /// </summary>
-        public int StratVacationBalance()
+        public int StartVacationBalance()
         {
             return Convert.ToInt32(Database.Scalar(_connectionString, "SELECT VacationBalanceDay FROM NotificationSettings"));
         }

@@ -68,7 +68,7 @@ namespace NotificationServiceBLL
                 DateTime.Today.AddDays(1));
         }
 
-        public void PermmissionExceed(DateTime startDateTime)
+        public void PermissionExceed(DateTime startDateTime)
         {
             var firstOfMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             Notify(Service.PermissionExceed, startDateTime, row => firstOfMonth.AddMonths(1).AddDays(-1),
