@@ -182,8 +182,7 @@ namespace NotificationService
         {
             get
             {
-                 var duration = _commonRepository.StartVacationBalance();
-                return duration;
+                return _commonRepository.StartVacationBalance();
             }
         }
         /// <summary>
@@ -331,7 +330,7 @@ namespace NotificationService
 
                     // The next-run line is written once per pass, after every database has been
                     // processed, and only when no exception occurred.
-                    CreateInfoFileAndWritePlay(2, "Next play for ProcessMissingSignIn on Time:  ", 2);
+                    CreateInfoFileAndWritePlay(Duration.Minute, "Next play for ProcessMissingSignIn on Time:  ", 2);
 
                 }
                 catch (Exception ex)
@@ -362,7 +361,7 @@ namespace NotificationService
                             // once for each matching database, before the active check.
                             if (DateTime.Now.Hour == StartMissingSignOutHour)
                             {
-                                CreateInfoFileAndWritePlay(3, "Next play for ProcessMissingSignOut on Date:  ", 1);
+                                CreateInfoFileAndWritePlay(Duration.Day, "Next play for ProcessMissingSignOut on Date:  ", 1);
                                 if (_commonRepository.IsActive((int)Service.MissingSignOut))
                                 {
                                     _notificationRepository.MissingSignOut(StartDateTime);
@@ -445,7 +444,7 @@ namespace NotificationService
                             // before the active check.
                             if (DateTime.Now.Day == StartVacationBalanceDay)
                             {
-                                CreateInfoFileAndWritePlay(3, "Next play for ProcessVacationBalance on Date:  ", 1);
+                                CreateInfoFileAndWritePlay(Duration.Day, "Next play for ProcessVacationBalance on Date:  ", 1);
                                 if (_commonRepository.IsActive((int)Service.VacationBalance))
                                 {
                                     _notificationRepository.VacationBalance(StartDateTime);
@@ -498,9 +497,8 @@ namespace NotificationService
                         }
                     }
 
-                    // A 1 in the interval unit chosen by 0 is added to the current time to give
-                    // the next-run time written to the log.
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessAnniversaryEmployeeJoinFacility on Time:  ", 1);
+                    // The next-run time written to the log is one hour from now.
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessAnniversaryEmployeeJoinFacility on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -538,7 +536,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessBirthDay on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessBirthDay on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -575,7 +573,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessNewHire on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessNewHire on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -613,7 +611,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessExpiredProbation on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessExpiredProbation on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -648,7 +646,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessContractRenewal on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessContractRenewal on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -684,7 +682,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessResignations on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessResignations on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -720,7 +718,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessDepartmentalChange on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessDepartmentalChange on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -757,7 +755,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessIdPersonal on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessIdPersonal on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -793,7 +791,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessMilitary on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessMilitary on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -829,7 +827,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessHealthCard on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessHealthCard on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -865,7 +863,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessDrivingLicense on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessDrivingLicense on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -901,7 +899,7 @@ namespace NotificationService
 
                         }
                     }
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessMedicalInsurance on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessMedicalInsurance on Time:  ", 1);
                 }
                 catch (Exception ex)
                 {
@@ -936,7 +934,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessRescueCertificate on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessRescueCertificate on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -972,7 +970,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessSkillTestCertificate on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessSkillTestCertificate on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -1008,7 +1006,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessMarineCertificate on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessMarineCertificate on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -1044,7 +1042,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessEmployeeCriminalInvestigation on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessEmployeeCriminalInvestigation on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -1080,7 +1078,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessWorkPermission on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessWorkPermission on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -1117,7 +1115,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessResidence on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessResidence on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -1153,7 +1151,7 @@ namespace NotificationService
                         }
                     }
 
-                    CreateInfoFileAndWritePlay(0, "Next play for ProcessRetirement on Time:  ", 1);
+                    CreateInfoFileAndWritePlay(Duration.Hour, "Next play for ProcessRetirement on Time:  ", 1);
 
                 }
                 catch (Exception ex)
@@ -1197,7 +1195,7 @@ namespace NotificationService
         /// Error plus the yyyy-MM-dd date, so there is one file per day. The Error folder under the
         /// base directory must already exist, because File.CreateText does not create folders.
         /// </summary>
-        private static void CreateErrorFileAndWriteError(Exception ex, string asyncError)
+        private static void CreateErrorFileAndWriteError(Exception ex, string label)
         {
         lock (_fileLock)
         {
@@ -1215,7 +1213,7 @@ namespace NotificationService
 
                 sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileName);
                 // A null exception writes only the label and the time.
-                sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + asyncError + DateTime.Now.ToString() + "\r\n");
+                sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + label + DateTime.Now.ToString() + "\r\n");
                 sw.Close();
 
 
@@ -1227,7 +1225,7 @@ namespace NotificationService
                 // The true argument appends to the day's existing error file.
                 sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileName, true);
                 {
-                    sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + asyncError + DateTime.Now.ToString() + "\r\n");
+                    sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + label + DateTime.Now.ToString() + "\r\n");
                     sw.Close();
                 }
             }
@@ -1235,11 +1233,11 @@ namespace NotificationService
         }
 
         /// <summary>
-        /// Appends asyncPlay followed by the current time plus transferInterval, in the unit
-        /// selected by intervalType, to the daily Info file. Day and Month results are cut to
-        /// midnight, so a day interval at 14:20 on the 5th is logged as 00:00 on the 6th.
+        /// Appends label followed by the current time plus interval, in the unit selected by
+        /// intervalType, to the daily Info file. Day and Month results are cut to midnight, so a
+        /// day interval at 14:20 on the 5th is logged as 00:00 on the 6th.
         /// </summary>
-        private static void CreateInfoFileAndWritePlay(int intervalType, string asyncPlay, int transferInterval)
+        private static void CreateInfoFileAndWritePlay(Duration intervalType, string label, int interval)
         {
         lock (_fileLock)
         {
@@ -1255,22 +1253,22 @@ namespace NotificationService
                 sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate);
                 switch (intervalType)
                 {
-                    case (int)Duration.Second:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddSeconds(transferInterval) + "\r\n");
+                    case Duration.Second:
+                        sw.Write("\r\n" + label + DateTime.Now.AddSeconds(interval) + "\r\n");
                         break;
-                    case (int)Duration.Minute:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddMinutes(transferInterval) + "\r\n");
+                    case Duration.Minute:
+                        sw.Write("\r\n" + label + DateTime.Now.AddMinutes(interval) + "\r\n");
                         break;
-                    case (int)Duration.Hour:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddHours(transferInterval) + "\r\n");
+                    case Duration.Hour:
+                        sw.Write("\r\n" + label + DateTime.Now.AddHours(interval) + "\r\n");
                         break;
-                    case (int)Duration.Day:
+                    case Duration.Day:
                         // .Date drops the time part, so the log shows the day of the next run
                         // only.
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddDays(transferInterval).Date + "\r\n");
+                        sw.Write("\r\n" + label + DateTime.Now.AddDays(interval).Date + "\r\n");
                         break;
-                    case (int)Duration.Month:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddMonths(transferInterval).Date + "\r\n");
+                    case Duration.Month:
+                        sw.Write("\r\n" + label + DateTime.Now.AddMonths(interval).Date + "\r\n");
                         break;
 
                 }
@@ -1286,20 +1284,20 @@ namespace NotificationService
                 sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate, true);
                 switch (intervalType)
                 {
-                    case (int)Duration.Second:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddSeconds(transferInterval) + "\r\n");
+                    case Duration.Second:
+                        sw.Write("\r\n" + label + DateTime.Now.AddSeconds(interval) + "\r\n");
                         break;
-                    case (int)Duration.Minute:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddMinutes(transferInterval) + "\r\n");
+                    case Duration.Minute:
+                        sw.Write("\r\n" + label + DateTime.Now.AddMinutes(interval) + "\r\n");
                         break;
-                    case (int)Duration.Hour:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddHours(transferInterval) + "\r\n");
+                    case Duration.Hour:
+                        sw.Write("\r\n" + label + DateTime.Now.AddHours(interval) + "\r\n");
                         break;
-                    case (int)Duration.Day:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddDays(transferInterval).Date + "\r\n");
+                    case Duration.Day:
+                        sw.Write("\r\n" + label + DateTime.Now.AddDays(interval).Date + "\r\n");
                         break;
-                    case (int)Duration.Month:
-                        sw.Write("\r\n" + asyncPlay + DateTime.Now.AddMonths(transferInterval).Date + "\r\n");
+                    case Duration.Month:
+                        sw.Write("\r\n" + label + DateTime.Now.AddMonths(interval).Date + "\r\n");
                         break;
 
                 }
