@@ -1197,39 +1197,39 @@ namespace NotificationService
         /// </summary>
         private static void CreateErrorFileAndWriteError(Exception ex, string label)
         {
-        lock (_fileLock)
-        {
-
-
-            StreamWriter sw;
-            // The file name starts with a backslash and is joined directly to BaseDirectory.
-            string fileName = @"\Error\Error" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
-
-
-            // Both branches write the same text. The first creates the day's file, and the second
-            // opens it in append mode.
-            if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + fileName))
+            lock (_fileLock)
             {
 
-                sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileName);
-                // A null exception writes only the label and the time.
-                sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + label + DateTime.Now.ToString() + "\r\n");
-                sw.Close();
+
+                StreamWriter sw;
+                // The file name starts with a backslash and is joined directly to BaseDirectory.
+                string fileName = @"\Error\Error" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
 
 
-            }
-
-            else
-            {
-
-                // The true argument appends to the day's existing error file.
-                sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileName, true);
+                // Both branches write the same text. The first creates the day's file, and the second
+                // opens it in append mode.
+                if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + fileName))
                 {
+
+                    sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileName);
+                    // A null exception writes only the label and the time.
                     sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + label + DateTime.Now.ToString() + "\r\n");
                     sw.Close();
+
+
+                }
+
+                else
+                {
+
+                    // The true argument appends to the day's existing error file.
+                    sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileName, true);
+                    {
+                        sw.Write("\r\n" + (ex == null ? null : ex.ToString()) + label + DateTime.Now.ToString() + "\r\n");
+                        sw.Close();
+                    }
                 }
             }
-        }
         }
 
         /// <summary>
@@ -1239,72 +1239,72 @@ namespace NotificationService
         /// </summary>
         private static void CreateInfoFileAndWritePlay(Duration intervalType, string label, int interval)
         {
-        lock (_fileLock)
-        {
-           const string fileName = "\\Info\\Info";
-
-            StreamWriter sw;
-            string fileNameWithDate = fileName + (DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
-
-            // The Info folder under the base directory must already exist. An intervalType that
-            // matches no Duration case still creates or opens the file but writes nothing to it.
-            if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate))
+            lock (_fileLock)
             {
-                sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate);
-                switch (intervalType)
+                const string fileName = "\\Info\\Info";
+
+                StreamWriter sw;
+                string fileNameWithDate = fileName + (DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+
+                // The Info folder under the base directory must already exist. An intervalType that
+                // matches no Duration case still creates or opens the file but writes nothing to it.
+                if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate))
                 {
-                    case Duration.Second:
-                        sw.Write("\r\n" + label + DateTime.Now.AddSeconds(interval) + "\r\n");
-                        break;
-                    case Duration.Minute:
-                        sw.Write("\r\n" + label + DateTime.Now.AddMinutes(interval) + "\r\n");
-                        break;
-                    case Duration.Hour:
-                        sw.Write("\r\n" + label + DateTime.Now.AddHours(interval) + "\r\n");
-                        break;
-                    case Duration.Day:
-                        // .Date drops the time part, so the log shows the day of the next run
-                        // only.
-                        sw.Write("\r\n" + label + DateTime.Now.AddDays(interval).Date + "\r\n");
-                        break;
-                    case Duration.Month:
-                        sw.Write("\r\n" + label + DateTime.Now.AddMonths(interval).Date + "\r\n");
-                        break;
+                    sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate);
+                    switch (intervalType)
+                    {
+                        case Duration.Second:
+                            sw.Write("\r\n" + label + DateTime.Now.AddSeconds(interval) + "\r\n");
+                            break;
+                        case Duration.Minute:
+                            sw.Write("\r\n" + label + DateTime.Now.AddMinutes(interval) + "\r\n");
+                            break;
+                        case Duration.Hour:
+                            sw.Write("\r\n" + label + DateTime.Now.AddHours(interval) + "\r\n");
+                            break;
+                        case Duration.Day:
+                            // .Date drops the time part, so the log shows the day of the next run
+                            // only.
+                            sw.Write("\r\n" + label + DateTime.Now.AddDays(interval).Date + "\r\n");
+                            break;
+                        case Duration.Month:
+                            sw.Write("\r\n" + label + DateTime.Now.AddMonths(interval).Date + "\r\n");
+                            break;
+
+                    }
+                    sw.Close();
 
                 }
-                sw.Close();
 
-            }
-
-            else
-            {
-
-                // The true argument opens the existing file for appending instead of overwriting
-                // it.
-                sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate, true);
-                switch (intervalType)
+                else
                 {
-                    case Duration.Second:
-                        sw.Write("\r\n" + label + DateTime.Now.AddSeconds(interval) + "\r\n");
-                        break;
-                    case Duration.Minute:
-                        sw.Write("\r\n" + label + DateTime.Now.AddMinutes(interval) + "\r\n");
-                        break;
-                    case Duration.Hour:
-                        sw.Write("\r\n" + label + DateTime.Now.AddHours(interval) + "\r\n");
-                        break;
-                    case Duration.Day:
-                        sw.Write("\r\n" + label + DateTime.Now.AddDays(interval).Date + "\r\n");
-                        break;
-                    case Duration.Month:
-                        sw.Write("\r\n" + label + DateTime.Now.AddMonths(interval).Date + "\r\n");
-                        break;
+
+                    // The true argument opens the existing file for appending instead of overwriting
+                    // it.
+                    sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + fileNameWithDate, true);
+                    switch (intervalType)
+                    {
+                        case Duration.Second:
+                            sw.Write("\r\n" + label + DateTime.Now.AddSeconds(interval) + "\r\n");
+                            break;
+                        case Duration.Minute:
+                            sw.Write("\r\n" + label + DateTime.Now.AddMinutes(interval) + "\r\n");
+                            break;
+                        case Duration.Hour:
+                            sw.Write("\r\n" + label + DateTime.Now.AddHours(interval) + "\r\n");
+                            break;
+                        case Duration.Day:
+                            sw.Write("\r\n" + label + DateTime.Now.AddDays(interval).Date + "\r\n");
+                            break;
+                        case Duration.Month:
+                            sw.Write("\r\n" + label + DateTime.Now.AddMonths(interval).Date + "\r\n");
+                            break;
+
+                    }
+                    sw.Close();
 
                 }
-                sw.Close();
-
             }
-        }
         }
 
 		/// <summary> 
